@@ -1,5 +1,5 @@
 #:project ../src/Game.csproj
-// Plays the engine's part: adds the project's decal components.
+// Plays the engine's part: adds the project's decal components and reads the game's settings.
 using System;
 using UnityEngine;
 
@@ -10,3 +10,6 @@ Console.WriteLine( gameObject.AddComponent<DS_DecalProjector>().GetType().BaseTy
 Console.WriteLine( gameObject.AddComponent<DS_DecalProjectorGroup>().GetType().BaseType);
 Console.WriteLine( gameObject.AddComponent<DS_SkinnedDecalProjector>().GetType().BaseType);
 Console.WriteLine( gameObject.AddComponent<DS_SkinnedDecalProjectorGroup>().GetType().BaseType);
+
+TCS_Properties properties = TCS_Properties.Instance;
+Console.WriteLine( $"trafficCarsLayer: {properties.trafficCarsLayer}, timeScale: {properties.timeScale}, freeCoinsAmount: {properties.freeCoinsAmount}, minimumSpeedForOverSpeed: {properties.minimumSpeedForOverSpeed}, coolDownTimeForSecondAd: {properties.coolDownTimeForSecondAd}");

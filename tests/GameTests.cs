@@ -21,4 +21,13 @@ public class GameTests
 		Assert.IsAssignableFrom<SkinnedDecalProjectorComponent>( gameObject.AddComponent<DS_SkinnedDecalProjector>());
 		Assert.IsAssignableFrom<SkinnedDecalProjectorGroup>( gameObject.AddComponent<DS_SkinnedDecalProjectorGroup>());
 	}
+
+	[Fact]
+	public void SettingsLoadOnceFromTheAsset()
+	{
+		TCS_Properties properties = TCS_Properties.Instance;
+		Assert.Equal( "TrafficCar", properties.trafficCarsLayer);
+		Assert.Equal( 1.2f, properties.timeScale);
+		Assert.Same( properties, TCS_Properties.Instance);
+	}
 }
