@@ -9,8 +9,6 @@ public class DS_Decals : Decals
 	/// </summary>
 	protected override DecalsMeshRenderer AddDecalsMeshRendererComponentToGameObject( GameObject a_GameObject)
 	{
-		DecalsMeshRenderer decalMeshRenderer = a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
-
-		return decalMeshRenderer;
+		return a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
 	}
 }

@@ -8,8 +8,6 @@ public class DS_SkinnedDecals : SkinnedDecals
 	/// </summary>
 	protected override SkinnedDecalsMeshRenderer AddSkinnedDecalsMeshRendererComponentToGameObject( GameObject a_GameObject)
 	{
-		SkinnedDecalsMeshRenderer decalMeshRenderer = a_GameObject.AddComponent<DS_SkinnedDecalsMeshRenderer>();
-
-		return decalMeshRenderer;
+		return a_GameObject.AddComponent<DS_SkinnedDecalsMeshRenderer>();
 	}
 }
